@@ -2055,10 +2055,11 @@ WriteLiteral(" id=\"\"");
             
             #line 147 "..\..\..\Views\MessageStamp\MessageStamp.vbhtml"
                                                    // The stamp picker is a separate page loaded into
-                                                   // the frame from a fixed host and port, not from
-                                                   // this application. Changing where it is served
-                                                   // means changing this literal.
-                                                   WriteLiteral(" src=\"http://203.0.113.10:8093/StStampBox/StStampBox/StStampBox\"");
+                                                   // the frame, not from this application. Where it is
+                                                   // served is the StampBoxUrl setting in Web.config.
+                                                   WriteLiteral(" src=\"");
+                                                   Write(System.Web.Configuration.WebConfigurationManager.AppSettings["StampBoxUrl"]);
+                                                   WriteLiteral("\"");
             
             #line default
             #line hidden

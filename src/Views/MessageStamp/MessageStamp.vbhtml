@@ -1,0 +1,1 @@
+This file marks the place of the precompiled view; its markup is compiled into bin/MessageStamp.dll.
