@@ -29,10 +29,10 @@ var messageEntry = (function ($) {
         $rows.eq(1).toggle(byWeek);
     }
 
-    // Hides the stamp panel, or shows it again. The button itself stays.
+    // Hides the stamp panel, or shows it again (the r_hidden class in the stylesheet). The button
+    // itself stays.
     function clickRHidden() {
         $('#right_content').toggleClass('r_hidden');
-        $('#tab_menu').toggle();
     }
 
     // The stamp tab: shows its content, the stamp picker frame, and marks the tab as the current one.
