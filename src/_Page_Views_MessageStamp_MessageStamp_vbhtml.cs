@@ -524,7 +524,7 @@ WriteLiteral(" id=\"DeviceType\"");
                                   // script can read them by id. WriteAttribute HTML-encodes the
                                   // value. The number pairs are character offsets in the view
                                   // source, not part of the output.
-                                  WriteAttribute("value", Tuple.Create(" value=", 1481), Tuple.Create("", 1511), Tuple.Create(Tuple.Create("", 1488), Tuple.Create<System.Object, System.Int32>(ViewData["DeviceType"], 1488), false));
+                                  WriteAttribute("value", Tuple.Create(" value=\"", 1481), Tuple.Create("\"", 1511), Tuple.Create(Tuple.Create("", 1488), Tuple.Create<System.Object, System.Int32>(ViewData["DeviceType"], 1488), false));
             
             #line default
             #line hidden
@@ -550,7 +550,7 @@ WriteLiteral(" id=\"MobileMode\"");
             #line 44 "..\..\..\Views\MessageStamp\MessageStamp.vbhtml"
                                    // Carries the same mode value the server used to choose the
                                    // layout, so client script can branch the same way.
-                                   WriteAttribute("value", Tuple.Create(" value=", 1566), Tuple.Create("", 1596), Tuple.Create(Tuple.Create("", 1573), Tuple.Create<System.Object, System.Int32>(ViewData["MobileMode"], 1573), false));
+                                   WriteAttribute("value", Tuple.Create(" value=\"", 1566), Tuple.Create("\"", 1596), Tuple.Create(Tuple.Create("", 1573), Tuple.Create<System.Object, System.Int32>(ViewData["MobileMode"], 1573), false));
             
             #line default
             #line hidden
@@ -574,7 +574,7 @@ WriteLiteral(" id=\"Qval\"");
             #line hidden
             
             #line 45 "..\..\..\Views\MessageStamp\MessageStamp.vbhtml"
-                          WriteAttribute("value", Tuple.Create(" value=", 1645), Tuple.Create("", 1669), Tuple.Create(Tuple.Create("", 1652), Tuple.Create<System.Object, System.Int32>(ViewData["Qval"], 1652), false));
+                          WriteAttribute("value", Tuple.Create(" value=\"", 1645), Tuple.Create("\"", 1669), Tuple.Create(Tuple.Create("", 1652), Tuple.Create<System.Object, System.Int32>(ViewData["Qval"], 1652), false));
             
             #line default
             #line hidden
@@ -598,7 +598,7 @@ WriteLiteral(" id=\"Qdata\"");
             #line hidden
             
             #line 46 "..\..\..\Views\MessageStamp\MessageStamp.vbhtml"
-                           WriteAttribute("value", Tuple.Create(" value=", 1719), Tuple.Create("", 1744), Tuple.Create(Tuple.Create("", 1726), Tuple.Create<System.Object, System.Int32>(ViewData["Qdata"], 1726), false));
+                           WriteAttribute("value", Tuple.Create(" value=\"", 1719), Tuple.Create("\"", 1744), Tuple.Create(Tuple.Create("", 1726), Tuple.Create<System.Object, System.Int32>(ViewData["Qdata"], 1726), false));
             
             #line default
             #line hidden

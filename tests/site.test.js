@@ -32,6 +32,7 @@ test('the site root serves the desktop page through the default route', async ()
 test('MobileMode picks the stylesheet, the body and the script', async () => {
     assert.deepStrictEqual(layout(await getPage(pageUrl)), desktop);
     assert.deepStrictEqual(layout(await getPage(pageUrl + '?MobileMode=0')), desktop);
+    assert.deepStrictEqual(layout(await getPage(pageUrl + '?MobileMode=')), desktop);
     assert.deepStrictEqual(layout(await getPage(pageUrl + '?MobileMode=1')),
         { stylesheet: 'message_stamp_m.css', body: 'mobile', script: 'message_stamp_m.js' });
     // Only 1 picks the mobile stylesheet, and only 0 the desktop body and script.
@@ -40,16 +41,17 @@ test('MobileMode picks the stylesheet, the body and the script', async () => {
 });
 
 test('the query values come back HTML-encoded in their hidden inputs', async () => {
-    const html = await getPage(pageUrl + '?DeviceType=pc&MobileMode=0&Qval=' + encodeURIComponent('a<1&b"c'));
-    assert.match(html, /<input id="DeviceType" value=pc type="hidden">/);
-    assert.match(html, /<input id="MobileMode" value=0 type="hidden">/);
-    assert.match(html, /<input id="Qval" value=a&lt;1&amp;b&quot;c type="hidden">/);
+    const html = await getPage(pageUrl + '?DeviceType=pc&MobileMode=0&Qdata=&Qval=' + encodeURIComponent('a <1&b"c'));
+    assert.match(html, /<input id="DeviceType" value="pc" type="hidden">/);
+    assert.match(html, /<input id="MobileMode" value="0" type="hidden">/);
+    assert.match(html, /<input id="Qval" value="a &lt;1&amp;b&quot;c" type="hidden">/);
     assert.match(html, /<input id="Qdata" type="hidden">/);
 });
 
 test('the no-limit expiry is offered only with expirationDate=1', async () => {
     assert.match(await getPage(pageUrl + '?expirationDate=1'), /id="radio_indefinite"/);
     assert.doesNotMatch(await getPage(pageUrl + '?expirationDate=0'), /id="radio_indefinite"/);
+    assert.doesNotMatch(await getPage(pageUrl + '?expirationDate='), /id="radio_indefinite"/);
 });
 
 test('the stamp picker frame loads the StampBoxUrl setting', async () => {

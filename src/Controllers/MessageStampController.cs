@@ -12,11 +12,13 @@ namespace MessageStamp.Controllers {
 
         /// <summary>
         /// Copies the query-string values into ViewData under their own names and renders the view.
-        /// An absent value stays null, which the view treats as the desktop layout.
+        /// An absent or empty value stays null, which the view treats as the desktop layout: the
+        /// view's numeric comparisons cannot convert an empty string.
         /// </summary>
         public ActionResult MessageStamp() {
             foreach (string key in QueryKeys) {
-                ViewData[key] = Request.QueryString[key];
+                string value = Request.QueryString[key];
+                ViewData[key] = string.IsNullOrEmpty(value) ? null : value;
             }
             return View();
         }
